@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BackGroundScript : MonoBehaviour {
+
+	public static int Varback;
+
+}
