@@ -46,6 +46,7 @@ public class Gamerestart : MonoBehaviour {
 		CoinScore.total = 0;
 		EnergyBar.TotalTime =60;
 		EnergyBar.timer = 0;
+		Time.timeScale = 1;
 		}
 	}
 
