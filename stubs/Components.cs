@@ -8,11 +8,6 @@ namespace UnityEngine
     {
         public GameObject gameObject;
 
-        public Transform transform
-        {
-            get { return gameObject.transform; }
-        }
-
         /// <summary>The AudioSource on the same object.</summary>
         public AudioSource audio
         {
