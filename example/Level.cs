@@ -79,6 +79,17 @@ public class Level
         }
     }
 
+    /// <summary>The coins that InstantiationScript has placed and the car has not collected.</summary>
+    public static List<GameObject> LiveCoins()
+    {
+        List<GameObject> coins = new List<GameObject>();
+        foreach (string tag in CoinTags)
+        {
+            coins.AddRange(GameObject.FindGameObjectsWithTag(tag));
+        }
+        return coins;
+    }
+
     static UILabel Label(string name)
     {
         UILabel label = new GameObject(name).AddComponent<UILabel>();

@@ -64,14 +64,11 @@ static class Program
     static void Frame()
     {
         level.Car.transform.position = new Vector3(level.Car.transform.position.x + CarSpeed * Time.deltaTime, 0, 0);
-        foreach (string tag in Level.CoinTags)
+        foreach (GameObject coin in Level.LiveCoins())
         {
-            foreach (GameObject coin in GameObject.FindGameObjectsWithTag(tag))
+            if (coin.transform.position.x <= level.Car.transform.position.x)
             {
-                if (coin.transform.position.x <= level.Car.transform.position.x)
-                {
-                    level.Car.SendMessage("OnTriggerEnter", coin.GetComponent<Collider>());
-                }
+                level.Car.SendMessage("OnTriggerEnter", coin.GetComponent<Collider>());
             }
         }
         level.Send("Update");

@@ -18,7 +18,7 @@ public class RoundTests : IDisposable
 
     public RoundTests()
     {
-        foreach (GameObject coin in LiveCoins())
+        foreach (GameObject coin in Level.LiveCoins())
         {
             UnityEngine.Object.Destroy(coin);
         }
@@ -51,7 +51,7 @@ public class RoundTests : IDisposable
 
         Assert.Equal(190, CoinScore.total);
         Assert.Equal("190", level.CoinLabel.text);
-        Assert.Empty(LiveCoins());
+        Assert.Empty(Level.LiveCoins());
         level.Send("Update");
         Assert.Equal(290, PlayerPrefs.GetInt("CoinsCollected"));
     }
@@ -81,19 +81,19 @@ public class RoundTests : IDisposable
     {
         CarAt(34.5f);
         level.Send("Update");
-        Assert.Equal(new List<float> { 46, 48, 50, 52, 54 }, LiveCoins().ConvertAll(coin => coin.transform.position.x));
+        Assert.Equal(new List<float> { 46, 48, 50, 52, 54 }, Level.LiveCoins().ConvertAll(coin => coin.transform.position.x));
 
         CarAt(34.9f);
         level.Send("Update");
-        Assert.Equal(5, LiveCoins().Count);
+        Assert.Equal(5, Level.LiveCoins().Count);
 
         CarAt(90.5f);
         level.Send("Update");
-        Assert.Equal(10, LiveCoins().Count);
+        Assert.Equal(10, Level.LiveCoins().Count);
 
         CarAt(1700.5f);
         level.Send("Update");
-        Assert.Equal(20, LiveCoins().Count);
+        Assert.Equal(20, Level.LiveCoins().Count);
     }
 
     [Fact]
@@ -198,16 +198,6 @@ public class RoundTests : IDisposable
         EnergyBar.timer = 60;
         EnergyBar.TotalTime = 30;
         Time.timeScale = 0;
-    }
-
-    static List<GameObject> LiveCoins()
-    {
-        List<GameObject> coins = new List<GameObject>();
-        foreach (string tag in Level.CoinTags)
-        {
-            coins.AddRange(GameObject.FindGameObjectsWithTag(tag));
-        }
-        return coins;
     }
 
     void CarAt(float x)
