@@ -29,6 +29,9 @@ public class ExitLevel : MonoBehaviour {
 		InstantiationScript.total = 0;
 		InstantiationScript.VarFuel = 0;
 		CoinScore.total = 0;
+		EnergyBar.TotalTime =60;
+		EnergyBar.timer = 0;
+		Time.timeScale = 1;
 		}
 	}
 	

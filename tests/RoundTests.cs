@@ -154,6 +154,9 @@ public class RoundTests : IDisposable
         Assert.Equal(0, InstantiationScript.total);
         Assert.Equal(0, InstantiationScript.VarFuel);
         Assert.Equal(0, CoinScore.total);
+        Assert.Equal(0, EnergyBar.timer);
+        Assert.Equal(60, EnergyBar.TotalTime);
+        Assert.Equal(1, Time.timeScale);
     }
 
     [Fact]
