@@ -32,6 +32,7 @@ public class Gamerestart : MonoBehaviour {
 		// elapsed time.
 		EnergyBar.TotalTime =60;
 		EnergyBar.timer = 0;
+		Time.timeScale = 1;
 		}else if(other.gameObject.name == retryButton.name){
 			Debug.Log ("Retrybutton Button Pressed");
 			Application.LoadLevel (Application.loadedLevelName);

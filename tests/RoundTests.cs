@@ -189,6 +189,7 @@ public class RoundTests : IDisposable
         Assert.Equal(0, BackGroundScript.Varback);
         Assert.Equal(0, EnergyBar.timer);
         Assert.Equal(60, EnergyBar.TotalTime);
+        Assert.Equal(1, Time.timeScale);
     }
 
     /// <summary>The statics as a round leaves them at game over.</summary>
