@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Places each coin group once, when the car first crosses its trigger point. The groups are stored
-/// by position and by how many groups have already spawned.
+/// by position and by the number of the last group that spawned.
 /// </summary>
 public class InstantiationScript : MonoBehaviour
 {
@@ -17,9 +17,9 @@ public class InstantiationScript : MonoBehaviour
 
     public static int VarFuel;
     /// <summary>
-    /// Counts coin groups spawned so far. Group n checks total &lt; n and raises it by one, so the
-    /// next group becomes armed. It is static, so every instance shares it and it keeps its value
-    /// across scene loads. Nothing in this class resets it.
+    /// The number of the last group spawned. Group n checks total &lt; n and sets it to n, so the
+    /// next group becomes armed, even when the car passed a window unseen. It is static, so every
+    /// instance shares it and it keeps its value across scene loads. Nothing in this class resets it.
     /// </summary>
     public static int total = 0;
 
@@ -60,7 +60,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 91 && total < 2)
             {
-                total++;
+                total = 2;
                 // The trigger is at x 90, so this group spans 118 to 126, 28 units ahead of the
                 // car.
                 Instantiate(Coin5, new Vector3(118f, 103f, 0), Quaternion.Euler(0, 180, 0));
@@ -75,7 +75,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 270 && total < 3)
             {
-                total++;
+                total = 3;
                 // Lower height than the earlier groups. The trigger at 269 places the coins 76 to
                 // 84 units ahead.
                 Instantiate(Coin5, new Vector3(345f, 97f, 0), Quaternion.Euler(0, 180, 0));
@@ -90,7 +90,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 961 && total < 4)
             {
-                total++;
+                total = 4;
                 // The trigger at 960 gives a lead of 53 to 61 units.
                 Instantiate(Coin5, new Vector3(1013f, 99f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(1015f, 99f, 0), Quaternion.Euler(0, 180, 0));
@@ -104,7 +104,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 1230 && total < 5)
             {
-                total++;
+                total = 5;
                 Instantiate(Coin5, new Vector3(1248f, 112f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(1250f, 112f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(1252f, 112f, 0), Quaternion.Euler(0, 180, 0));
@@ -117,7 +117,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 1501 && total < 6)
             {
-                total++;
+                total = 6;
                 Instantiate(Coin5, new Vector3(1622f, 122f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(1624f, 122f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(1626f, 122f, 0), Quaternion.Euler(0, 180, 0));
@@ -130,9 +130,9 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 1701 && total < 7)
             {
-                total++;
+                total = 7;
                 // This trigger spawns two groups at once: 1806 to 1814 at height 113, then 1838 to
-                // 1846 at height 124. It still raises total by only one.
+                // 1846 at height 124. It still sets total to 7 alone.
                 Instantiate(Coin5, new Vector3(1806f, 113f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(1808f, 113f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(1810f, 113f, 0), Quaternion.Euler(0, 180, 0));
@@ -153,7 +153,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 1981 && total < 8)
             {
-                total++;
+                total = 8;
                 Instantiate(Coin5, new Vector3(2017f, 119f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(2019f, 119f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(2021f, 119f, 0), Quaternion.Euler(0, 180, 0));
@@ -166,7 +166,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 2601 && total < 9)
             {
-                total++;
+                total = 9;
                 // The trigger at 2600 places the coins 80 to 88 units ahead.
                 Instantiate(Coin5, new Vector3(2680f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(2682f, 124f, 0), Quaternion.Euler(0, 180, 0));
@@ -180,7 +180,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 2881 && total < 10)
             {
-                total++;
+                total = 10;
                 // Only 30 units of lead from the trigger at 2880.
                 Instantiate(Coin5, new Vector3(2910f, 133f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(2912f, 133f, 0), Quaternion.Euler(0, 180, 0));
@@ -194,7 +194,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 3201 && total < 11)
             {
-                total++;
+                total = 11;
                 Instantiate(Coin5, new Vector3(3280f, 136f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(3282f, 136f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(3284f, 136f, 0), Quaternion.Euler(0, 180, 0));
@@ -208,7 +208,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 3601 && total < 12)
             {
-                total++;
+                total = 12;
                 // A short lead: 38 to 46 units past the trigger at 3600.
                 Instantiate(Coin5, new Vector3(3638f, 110f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(3640f, 110f, 0), Quaternion.Euler(0, 180, 0));
@@ -222,7 +222,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 4001 && total < 13)
             {
-                total++;
+                total = 13;
                 Instantiate(Coin5, new Vector3(4080f, 101f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(4082f, 101f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(4084f, 101f, 0), Quaternion.Euler(0, 180, 0));
@@ -236,7 +236,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 4301 && total < 14)
             {
-                total++;
+                total = 14;
                 Instantiate(Coin5, new Vector3(4380f, 93f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(4382f, 93f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(4384f, 93f, 0), Quaternion.Euler(0, 180, 0));
@@ -250,7 +250,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 4501 && total < 15)
             {
-                total++;
+                total = 15;
                 Instantiate(Coin5, new Vector3(4550f, 100f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(4552f, 100f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(4554f, 100f, 0), Quaternion.Euler(0, 180, 0));
@@ -263,7 +263,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 4701 && total < 16)
             {
-                total++;
+                total = 16;
                 Instantiate(Coin5, new Vector3(4750f, 112f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(4752f, 112f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(4754f, 112f, 0), Quaternion.Euler(0, 180, 0));
@@ -276,7 +276,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 4901 && total < 17)
             {
-                total++;
+                total = 17;
                 Instantiate(Coin5, new Vector3(4946f, 111f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(4948f, 111f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(4950f, 111f, 0), Quaternion.Euler(0, 180, 0));
@@ -290,7 +290,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 5101 && total < 18)
             {
-                total++;
+                total = 18;
                 // Only 24 units of lead from the trigger at 5100.
                 Instantiate(Coin5, new Vector3(5124f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(5126f, 124f, 0), Quaternion.Euler(0, 180, 0));
@@ -304,7 +304,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 5301 && total < 19)
             {
-                total++;
+                total = 19;
                 Instantiate(Coin5, new Vector3(5340f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(5342f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(5344f, 124f, 0), Quaternion.Euler(0, 180, 0));
@@ -317,7 +317,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 5501 && total < 20)
             {
-                total++;
+                total = 20;
                 // The shortest lead after the first group: 20 to 28 units past the trigger at
                 // 5500.
                 Instantiate(Coin5, new Vector3(5520f, 119f, 0), Quaternion.Euler(0, 180, 0));
@@ -332,7 +332,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 5651 && total < 21)
             {
-                total++;
+                total = 21;
                 Instantiate(Coin5, new Vector3(5700f, 108f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(5702f, 108f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(5704f, 108f, 0), Quaternion.Euler(0, 180, 0));
@@ -345,7 +345,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 5901 && total < 22)
             {
-                total++;
+                total = 22;
                 // Unlike the other groups, these heights step down from 72 to 70, so the coins are
                 // not level.
                 Instantiate(Coin5, new Vector3(5950f, 72f, 0), Quaternion.Euler(0, 180, 0));
@@ -360,9 +360,9 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 6101 && total < 23)
             {
-                total++;
+                total = 23;
                 // Ten coins in one continuous row, 6154 to 6172 at height 124. The five values
-                // repeat twice, and total still rises by one.
+                // repeat twice, and total still becomes 23.
                 Instantiate(Coin5, new Vector3(6154f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(6156f, 124f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(6158f, 124f, 0), Quaternion.Euler(0, 180, 0));
@@ -380,7 +380,7 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 6301 && total < 24)
             {
-                total++;
+                total = 24;
                 // Two rows from one trigger: 6388 to 6396 at height 132, then 6410 to 6418 at
                 // height 133.
                 Instantiate(Coin5, new Vector3(6388f, 132f, 0), Quaternion.Euler(0, 180, 0));
@@ -400,9 +400,9 @@ public class InstantiationScript : MonoBehaviour
         {
             if (Car.transform.position.x < 6501 && total < 25)
             {
-                total++;
+                total = 25;
                 // The last group, with the longest lead: the trigger at 6500 places the coins 260
-                // to 268 units ahead. After it, total is 25 if every earlier group fired once.
+                // to 268 units ahead. After it, total is 25.
                 Instantiate(Coin5, new Vector3(6760f, 136f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(6762f, 136f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(6764f, 136f, 0), Quaternion.Euler(0, 180, 0));

@@ -94,6 +94,11 @@ public class RoundTests : IDisposable
         CarAt(1700.5f);
         level.Send("Update");
         Assert.Equal(20, Level.LiveCoins().Count);
+
+        // Windows 269 to 1500 were passed unseen; the next frame in the same window places nothing more.
+        CarAt(1700.9f);
+        level.Send("Update");
+        Assert.Equal(20, Level.LiveCoins().Count);
     }
 
     [Fact]
