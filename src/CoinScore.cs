@@ -37,10 +37,10 @@ public GameObject COin100;
     {
 	
 	// Any tag containing "oin" plays the sound; the exact tag checks below decide the value.
-	if (collider.gameObject.tag.ToString().Contains("oin"))
+	if (collider.gameObject.tag.Contains("oin"))
 		{
 	
-	if (PlayerPrefs.GetInt("Sound") == (int)1)
+	if (PlayerPrefs.GetInt("Sound") == 1)
 		{
 			 DAudio.audio.PlayOneShot(DAudio.audio.clip);	
 			 DAudio.audio.volume = 0.3f;
