@@ -89,7 +89,7 @@ public GameObject COin100;
 		}
 		
 		// Shows only this round's total, not the saved count.
-		coinCollectedLabel.text=string.Empty + total;
+		coinCollectedLabel.text=total.ToString();
 		
      }
 	 

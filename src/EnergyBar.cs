@@ -40,7 +40,7 @@ public class EnergyBar : MonoBehaviour {
 		if(TotalTime-timer<10)
 		{
 			NGUITools.SetActive(fuellowSprite, true);
-		finalScoreLabel.text=string.Empty + ScoreCalculate.FinalScore;
+		finalScoreLabel.text=ScoreCalculate.FinalScore.ToString();
 		}
 		
 		TimerMethod();
