@@ -132,7 +132,7 @@ public class InstantiationScript : MonoBehaviour
             {
                 total = 7;
                 // This trigger spawns two groups at once: 1806 to 1814 at height 113, then 1838 to
-                // 1846 at height 124. It still sets total to 7 alone.
+                // 1846 at height 124. Both count as group 7.
                 Instantiate(Coin5, new Vector3(1806f, 113f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin10, new Vector3(1808f, 113f, 0), Quaternion.Euler(0, 180, 0));
                 Instantiate(Coin25, new Vector3(1810f, 113f, 0), Quaternion.Euler(0, 180, 0));
